@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
+{
+    public class PerformanceTestResultsList
+    {
+        public List<PerformanceTestResults> Results { get; set; }
+    }
+}
