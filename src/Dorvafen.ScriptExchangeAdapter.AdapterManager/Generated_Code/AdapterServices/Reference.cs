@@ -144,6 +144,61 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager.AdapterServices {
 		    }
 		}
 	}
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DorvafenAdapterMessage", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class DorvafenAdapterMessage : object {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PayloadField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Payload {
+            get {
+                return this.PayloadField;
+            }
+            set {
+                this.PayloadField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DorvafenAdapterMessageHeader", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class DorvafenAdapterMessageHeader : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DorvafenAdapterServiceProvider", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class DorvafenAdapterServiceProvider : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DorvafenAdapterMesssageStatus", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class DorvafenAdapterMesssageStatus : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PingResult", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class PingResult : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServiceFault", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class ServiceFault : object {
+    }
 }
 
 namespace Dorvafen.ScriptExchangeAdapter.AdapterManager.AdapterServices {

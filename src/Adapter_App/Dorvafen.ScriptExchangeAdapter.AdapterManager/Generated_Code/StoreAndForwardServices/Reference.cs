@@ -1,6 +1,20 @@
 namespace Dorvafen.ScriptExchangeAdapter.AdapterManager.StoreAndForwardServices {
     
     
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DorvafenAdapterMessage", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class DorvafenAdapterMessage : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServiceFault", Namespace="http://dorvafen.com.au/integration/v1")]
+    [System.SerializableAttribute()]
+    public partial class ServiceFault : object {
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://dorvafen.com.au/integration/v1", ConfigurationName="StoreAndForwardServices.IStoreAndForward")]
     internal interface IStoreAndForward {
