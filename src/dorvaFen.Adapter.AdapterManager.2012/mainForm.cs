@@ -74,7 +74,7 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
             // show why the test failed, e.g. an unreachable adapter service
             if (e.Error != null)
             {
-                MessageBox.Show(this, e.Error.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, e.Error.GetBaseException().Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
