@@ -53,6 +53,7 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
         {
             ScriptExchangeAdapterOutboundClient adapterManager = new ScriptExchangeAdapterOutboundClient("WSHttpBinding_IScriptExchangeAdapterOutbound");
             string scid = adapterManager.GenerateSCID();
+            adapterManager.Close();
             string realScid = string.Format("T{0}", scid.Substring(1, scid.Length - 2));
             realScid = string.Format("{0}{1}", realScid, GetCheckSum(realScid.ToCharArray()));
             return realScid;
