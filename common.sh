@@ -2,7 +2,7 @@
 set -e
 cd "$(dirname "$0")"
 
-PROGRAM=src/dorvaFen.Adapter.AdapterManager.2012/bin/Debug/net48/Dorvafen.ScriptExchangeAdapter.AdapterManager.exe
+PROGRAM=src/Dorvafen.ScriptExchangeAdapter.AdapterManager/bin/Debug/net48/Dorvafen.ScriptExchangeAdapter.AdapterManager.exe
 ADAPTER_SERVICE=stubs/AdapterService/bin/Debug/net48/AdapterService.exe
 
 install_and_build()
