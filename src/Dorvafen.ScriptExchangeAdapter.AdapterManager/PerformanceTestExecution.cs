@@ -68,10 +68,10 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
                 int val;
                 if (!int.TryParse(items[i].ToString(), out val))
                     val = Convert.ToInt32(items[i]);
-                total += (val) * (i + 1);
+                total += val * (i + 1);
             }
 
-            total = total % (int.Parse(Constants.Checksum_PrimeNumber));
+            total = total % int.Parse(Constants.Checksum_PrimeNumber);
 
             if (total > 9)
                 retVal = Constants.CheckSum_Value_10;
@@ -235,7 +235,7 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
             timeStarted = DateTime.Now;
             try 
             {
-                responseMessage = adapterManager.SendDorvafenMessage(payload.ToString(), "ERXT01", Guid.NewGuid(), "00000");
+                responseMessage = adapterManager.SendDorvafenMessage(payload, "ERXT01", Guid.NewGuid(), "00000");
                 timeEnded = DateTime.Now;
             }
             catch
@@ -405,7 +405,7 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
             timeStarted = DateTime.Now;
             try
             {
-                responseMessage = adapterManager.SendDorvafenMessage(payload.ToString(), "ERXT05", Guid.NewGuid(), "00000");
+                responseMessage = adapterManager.SendDorvafenMessage(payload, "ERXT05", Guid.NewGuid(), "00000");
                 timeEnded = DateTime.Now;
             }
             catch
