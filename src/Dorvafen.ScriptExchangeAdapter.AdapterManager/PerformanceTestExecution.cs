@@ -263,8 +263,6 @@ namespace Dorvafen.ScriptExchangeAdapter.AdapterManager
                 </ePrescription>", scid);
 
             timeStarted = DateTime.Now;
-                        
-            timeStarted = DateTime.Now;
             try
             {
                 responseMessage = adapterManager.SendDorvafenMessage(payload, "ERXT03", Guid.NewGuid(), "00000");
